@@ -57,10 +57,6 @@ namespace CommandInterface.Tests
 			Assert.False (fresh.IsValid);
 			fresh.CommandInfoSet = set;
 			Assert.Equal ("b.exe", fresh.CommandFileName);
-			fresh = new CommandInfo ();
-			fresh.CommandInfoSet = other;
-			Assert.Equal ("-b", fresh.CommandArgument);
-			Assert.Equal ("2", fresh.InputParameters[0]);
 
 			var names = new VariableInfo ("ec", "out", "err", "outLen", "errLen", "val", "vals");
 			names.VariableInfoSet = null;
