@@ -25,7 +25,7 @@ namespace Agilent.B1500.CommandInterface.ServiceInterface
 		/// specified CommandInterfaceException. The specified CommandInterfaceException will be copied.
 		/// </summary>
 		/// <param name="e">The CommandInterfaceException that caused this exception.</param>
-		public CommandInterfaceException (CommandInterfaceException e) : base ((Agilent.B1500.Nls.NlsException) e) {}
+		public CommandInterfaceException (CommandInterfaceException e) : base (e) {}
 
 		/// <summary>
 		/// Initializes a new instance of the CommandInterface.CommandInterfaceException class in the specified
